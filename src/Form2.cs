@@ -14,8 +14,8 @@ namespace WindowsApplication1
         public Form2()
         {
             // Load is hooked before InitializeComponent runs, and Table is created here, so
-            // Form1_Load can add columns to it.
-            Load += Form1_Load;
+            // Form2_Load can add columns to it.
+            Load += Form2_Load;
 
             Table = new System.Data.DataTable();
             // 0 means no working week chosen yet. 1 is Mon–Fri, 2 is Mon–Sat and 3 is Mon–Sun, set
@@ -29,7 +29,7 @@ namespace WindowsApplication1
             Close();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form2_Load(object sender, EventArgs e)
         {
             // The columns are added in Load and never removed, so Clear and the AutoSizeMode calls
             // by index in Button1_Click can rely on exactly six columns.
@@ -178,7 +178,7 @@ namespace WindowsApplication1
                 MessageBox.Show("Value: " + TextBox4.Text + " Número invalido", "Error");
             }
 
-            // These indices match the six columns added in Form1_Load.
+            // These indices match the six columns added in Form2_Load.
             DataGridView1.Columns[0].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             DataGridView1.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             DataGridView1.Columns[2].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
