@@ -318,7 +318,7 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = Button3_Click_1;
+                EventHandler value_Click = Button3_Click;
                 if (_Button3 != null)
                 {
                     _Button3.Click -= value_Click;

@@ -187,7 +187,7 @@ namespace WindowsApplication1
             DataGridView1.Columns[5].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         }
 
-        private void Button3_Click_1(object sender, EventArgs e)
+        private void Button3_Click(object sender, EventArgs e)
         {
             // Only the rows are cleared. The columns and the chosen working week stay as they are.
             Table.Rows.Clear();
