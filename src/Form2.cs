@@ -42,14 +42,10 @@ namespace WindowsApplication1
             // Binding generates the grid columns from Table, so header styling can only happen
             // after this line.
             DataGridView1.DataSource = Table;
+            for (int i = 0; i < DataGridView1.Columns.Count; i++)
             {
-                var withBlock = DataGridView1;
-                var loopTo = withBlock.Columns.Count - 1;
-                for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
-                {
-                    withBlock.Columns[i].HeaderCell.Style.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f, System.Drawing.FontStyle.Bold);
-                    withBlock.Columns[i].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-                }
+                DataGridView1.Columns[i].HeaderCell.Style.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f, System.Drawing.FontStyle.Bold);
+                DataGridView1.Columns[i].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             }
         }
 
@@ -133,7 +129,7 @@ namespace WindowsApplication1
                     // Each reel takes 8 calendar days: four steps of two days each, at offsets
                     // +1/+2, +3/+4, +5/+6 and +7/+8 from the base date. Only the next reel's base
                     // date is shifted off a non-working day.
-                    for (int i = 1, loopTo = CarretesCantidad; i <= loopTo; i++)
+                    for (int i = 1; i <= CarretesCantidad; i++)
                     {
                         Table.Rows.Add("Manufacturing", "Channel", "Cut plate C" + Conversions.ToString(i), DateAndTime.DateAdd(DateInterval.Day, 1d, FechaLlenado), DateAndTime.DateAdd(DateInterval.Day, 2d, FechaLlenado));
                         Table.Rows.Add("Manufacturing", "Channel", "Rolled plate C" + Conversions.ToString(i), DateAndTime.DateAdd(DateInterval.Day, 3d, FechaLlenado), DateAndTime.DateAdd(DateInterval.Day, 4d, FechaLlenado));
